@@ -1,5 +1,6 @@
 [global::System.Serializable]
 public partial class FollowTouch : global::UnityEngine.MonoBehaviour {
+    global::UnityEngine.Vector3 pos;
     public FollowTouch() {
     }
     /// <summary>
