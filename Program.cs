@@ -1,12 +1,13 @@
-// Plays the Unity player's part: sets the pointer from the arguments, then Start once and Update once.
+// Plays the Unity player's part: Start once, then Update once.
 using UnityEngine;
 
-var point = new Vector3(float.Parse(args[^2]), float.Parse(args[^1]), 0);
 if (args[0] == "android") {
     Application.platform = RuntimePlatform.Android;
-    Input.touches = [new Touch { position = point }];
-} else Input.mousePosition = point;
+    Input.touches = args.Length > 1 ? [new Touch { position = Point() }] : [];
+} else Input.mousePosition = Point();
 var follow = new FollowTouch();
 follow.Start();
 follow.Update();
 System.Console.WriteLine($"sleepTimeout {Screen.sleepTimeout}, position {follow.transform.position}");
+
+Vector3 Point() => new(float.Parse(args[^2]), float.Parse(args[^1]), 0);

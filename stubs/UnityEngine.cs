@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine: only the members FollowTouch calls.
+// Plain stand-in for Unity: only the members FollowTouch calls.
 namespace UnityEngine;
 
 public record struct Vector3(float x, float y, float z);
@@ -12,6 +12,7 @@ public class Camera {
 public static class Input {
     public static Vector3 mousePosition;
     public static Touch[] touches;
+    public static int touchCount => touches.Length;
     public static Touch GetTouch(int index) => touches[index];
 }
 public static class Screen { public static int sleepTimeout; }
